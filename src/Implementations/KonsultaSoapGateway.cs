@@ -216,7 +216,8 @@ namespace Konsulta.Soap.Gateway.Implementations
 
                 output.Pcb = XmlConvert.DeserializeObject<Pcb>(xmlCryptor.DecryptPayloadDataToXml(JsonConvert.SerializeObject(output.encryptedxml), cryptPassPhrase));
 
-                return soapResponse;
+                // The caller gets the reply with the decrypted Errors and Pcb filled in.
+                return JsonConvert.SerializeObject(output);
             }
             catch (Exception ex)
             {

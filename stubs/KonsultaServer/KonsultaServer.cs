@@ -12,6 +12,7 @@ using System.Xml.Linq;
 using Konsulta.Soap.Gateway.Helpers;
 using Konsulta.Soap.Gateway.Models;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Konsulta.Stubs
 {
@@ -24,6 +25,7 @@ namespace Konsulta.Stubs
         private readonly KonsultaData data;
         private readonly PhilHealthEncryptor encryptor = new PhilHealthEncryptor();
         private readonly Dictionary<string, Account> tokens = new Dictionary<string, Account>();
+        private readonly List<Submission> submissions = new List<Submission>();
 
         public KonsultaServer(string prefix, KonsultaData data)
         {
@@ -94,6 +96,8 @@ namespace Konsulta.Stubs
 
             if (operation == "getToken")
                 return GetToken(Arg("pUsername"), Arg("pUserPassword"), Arg("pSoftwareCertificationId"), Arg("pHospitalCode"));
+            if (operation == "checkUploadStatus")
+                return CheckUploadStatus(Arg("pUsername"), Arg("pUserPassword"), Arg("pHospitalCode"), Arg("pStartDate"), Arg("pEndDate"), Arg("pTransmittalID"));
 
             Account account;
             if (token == null || !tokens.TryGetValue(token, out account))
@@ -107,6 +111,10 @@ namespace Konsulta.Stubs
                     return IsATCValid(Arg("pPIN"), Arg("pATC"), Arg("pEffectivityDate"));
                 case "extractRegistrationList":
                     return ExtractRegistrationList(account, Arg("pStartDate"), Arg("pEndDate"));
+                case "validateReport":
+                    return ValidateReport(account, Arg("pReport"));
+                case "submitReport":
+                    return SubmitReport(account, Arg("pTransmittalID"), Arg("pReport"), Arg("pReportTagging"));
             }
             throw new InvalidOperationException("unknown operation " + operation);
         }
@@ -163,6 +171,53 @@ namespace Konsulta.Stubs
             return encryptor.EncryptXmlPayload(XmlConvert.SerializeObject(list), account.PassPhrase);
         }
 
+        private string ValidateReport(Account account, string report)
+        {
+            ReportCheck check = ReportCheck.Run(report, account, data, encryptor);
+            var reply = new JObject { ["success"] = check.Passed };
+            if (check.Report != null)
+                reply["encryptedxml"] = JObject.Parse(encryptor.EncryptXmlPayload(XmlConvert.SerializeObject(check.Report), account.PassPhrase));
+            if (!check.Passed)
+                reply["encryptedxmlerrors"] = JObject.Parse(encryptor.EncryptXmlPayload(check.ErrorsXml, account.PassPhrase));
+            return reply.ToString(Formatting.None);
+        }
+
+        private string SubmitReport(Account account, string transmittalId, string report, string reportTagging)
+        {
+            if (submissions.Any(s => s.TransmittalId == transmittalId))
+                return Reply(false, "transmittal id " + transmittalId + " was already submitted", null);
+
+            ReportCheck check = ReportCheck.Run(report, account, data, encryptor);
+            if (!check.Passed)
+                return Reply(false, "report refused: " + string.Join("; ", check.Errors), null);
+
+            submissions.Add(new Submission
+            {
+                TransmittalId = transmittalId,
+                ReportTagging = reportTagging,
+                HospitalCode = account.HospitalCode,
+                Received = DateTime.Today,
+                Report = check.Report
+            });
+            return Reply(true, "report received", transmittalId);
+        }
+
+        private string CheckUploadStatus(string userName, string password, string hospitalCode, string startDate, string endDate, string transmittalId)
+        {
+            if (!data.Accounts.Any(a => a.UserName == userName && a.Password == password && a.HospitalCode == hospitalCode))
+                return Reply(false, "user name, password or hospital code is wrong", null);
+            if (!TryDate(startDate, out DateTime start) || !TryDate(endDate, out DateTime end))
+                return Reply(false, "date range not readable (yyyy-MM-dd)", null);
+
+            var found = submissions
+                .Where(s => s.HospitalCode == hospitalCode && s.TransmittalId == transmittalId && s.Received >= start && s.Received <= end)
+                .Select(s => new { pTransmittalID = s.TransmittalId, pReportTagging = s.ReportTagging, pDateReceived = s.Received.ToString("yyyy-MM-dd"), pStatus = "RECEIVED" })
+                .ToList();
+            if (found.Count == 0)
+                return Reply(false, "no report with that transmittal id received in that date range", null);
+            return Reply(true, found.Count + " report(s) found", found);
+        }
+
         private static bool TryDate(string text, out DateTime date)
         {
             return DateTime.TryParseExact(text, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
@@ -172,5 +227,14 @@ namespace Konsulta.Stubs
         {
             return JsonConvert.SerializeObject(new { success, message, result });
         }
+    }
+
+    public class Submission
+    {
+        public string TransmittalId { get; set; }
+        public string ReportTagging { get; set; }
+        public string HospitalCode { get; set; }
+        public DateTime Received { get; set; }
+        public Pcb Report { get; set; }
     }
 }
